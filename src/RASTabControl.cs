@@ -1,0 +1,31 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace RASClientTool
+{
+    /// <summary>
+    /// The main tab control: left-aligned tabs drawn with their image and text across the tab, since
+    /// the system draws left-aligned tab text on end.
+    /// </summary>
+    public class RASTabControl : TabControl
+    {
+        public RASTabControl()
+        {
+            this.DrawMode = TabDrawMode.OwnerDrawFixed;
+        }
+
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            TabPage tp = this.TabPages[e.Index];
+            Rectangle r = GetTabRect(e.Index);
+            int intTextLeft = 8;
+            if (this.ImageList != null && this.ImageList.Images.ContainsKey(tp.ImageKey))
+            {
+                this.ImageList.Draw(e.Graphics, r.Left + 8, r.Top + (r.Height - this.ImageList.ImageSize.Height) / 2, this.ImageList.Images.IndexOfKey(tp.ImageKey));
+                intTextLeft += this.ImageList.ImageSize.Width + 8;
+            }
+            Rectangle rText = new Rectangle(r.Left + intTextLeft, r.Top, r.Width - intTextLeft, r.Height);
+            TextRenderer.DrawText(e.Graphics, tp.Text, this.Font, rText, this.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
+        }
+    }
+}

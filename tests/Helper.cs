@@ -1,0 +1,61 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using RASServer;
+using Xunit;
+
+// WinForms under Mono is not thread-safe, and Client works in the current directory.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace RASClientTool.Tests
+{
+    /// <summary>
+    /// Working folders, the server stand-in at the App.config address, and Client's private members.
+    /// </summary>
+    static class Helper
+    {
+        internal static string strServerFolder;
+
+        internal static string NewFolder()
+        {
+            string strFolder = Path.Combine(Path.GetTempPath(), "rasclient-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(strFolder);
+            return strFolder;
+        }
+
+        internal static void StartServer()
+        {
+            if (strServerFolder != null) return;
+            strServerFolder = NewFolder();
+            Server server = new Server(new Uri(ConfigurationManager.AppSettings["RASServerUrl"]).Port, strServerFolder);
+            new Thread(server.Run) { IsBackground = true }.Start();
+        }
+
+        /// <summary>
+        /// A Client made and shown as Program does, working in a new folder whose clremote.cfg
+        /// holds the client ID.
+        /// </summary>
+        internal static Client NewClient(string strClientID = "ABC-123")
+        {
+            Environment.CurrentDirectory = NewFolder();
+            File.WriteAllText("clremote.cfg", strClientID + Environment.NewLine);
+            Client client = new Client();
+            client.Show();
+            Application.DoEvents();
+            return client;
+        }
+
+        internal static T Get<T>(object o, string strName)
+        {
+            return (T)o.GetType().GetField(strName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+        }
+
+        internal static object Call(object o, string strName, params object[] args)
+        {
+            return o.GetType().GetMethod(strName, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
+        }
+    }
+}
