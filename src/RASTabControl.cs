@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -26,6 +27,21 @@ namespace RASClientTool
             }
             Rectangle rText = new Rectangle(r.Left + intTextLeft, r.Top, r.Width - intTextLeft, r.Height);
             TextRenderer.DrawText(e.Graphics, tp.Text, this.Font, rText, this.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
+        }
+
+        /// <summary>
+        /// Shows the selected page only. Under Mono, a tab chosen again from a Selecting handler (as
+        /// Client steps back when Secure Send login does not complete) would leave the page of the
+        /// first choice showing.
+        /// </summary>
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            foreach (TabPage tp in this.TabPages)
+            {
+                if (tp == this.SelectedTab) tp.Show();
+                else tp.Hide();
+            }
+            base.OnSelectedIndexChanged(e);
         }
     }
 }

@@ -1,9 +1,11 @@
 using System;
 using System.Configuration;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
 using RASServer;
 using Xunit;
 
@@ -46,6 +48,22 @@ namespace RASClientTool.Tests
             client.Show();
             Application.DoEvents();
             return client;
+        }
+
+        /// <summary>
+        /// Runs the action on the open form of type T once it shows, as a modal dialog does.
+        /// </summary>
+        internal static void WhenShown<T>(Action<T> action) where T : Form
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                T frm = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (frm == null) return;
+                timer.Stop();
+                action(frm);
+            };
+            timer.Start();
         }
 
         internal static T Get<T>(object o, string strName)

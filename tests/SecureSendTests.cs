@@ -91,6 +91,25 @@ namespace RASClientTool.Tests
         }
 
         [Fact]
+        public void CancelledLoginStepsBackToPreviousTab()
+        {
+            Helper.StartServer();
+            using (client = Helper.NewClient())
+            {
+                TabControl tab = Helper.Get<TabControl>(client, "tabGlobalRASControl");
+                tab.SelectedTab = tab.TabPages["tabGlobalSupport"];
+                Application.DoEvents();
+                Helper.WhenShown<Login>(frmLogin => Helper.Get<Button>(frmLogin, "btnLoginCancel").PerformClick());
+                tab.SelectedTab = tab.TabPages["tabGlobalSecureSend"];
+                Application.DoEvents();
+                Assert.Equal("", Helper.Get<string>(client, "strToken"));
+                Assert.Same(tab.TabPages["tabGlobalSupport"], tab.SelectedTab);
+                Assert.True(tab.SelectedTab.Visible);
+                Assert.False(tab.TabPages["tabGlobalSecureSend"].Visible);
+            }
+        }
+
+        [Fact]
         public void ExpandListsSubfoldersAndFilteredFilesAndRereadsAfterCollapse()
         {
             SignIn();
@@ -160,16 +179,11 @@ namespace RASClientTool.Tests
                 Helper.Call(client, "tvSecureSend_DoubleClick", Favorites, EventArgs.Empty);
                 Assert.Equal(new[] { "a.pdf", "b.txt" }, SendList.Items.Cast<ListViewItem>().Select(i => i.Text));
 
-                Timer timer = new Timer { Interval = 200 };
-                timer.Tick += (s, e) =>
+                Helper.WhenShown<Rename>(frmRename =>
                 {
-                    Rename frmRename = Application.OpenForms.OfType<Rename>().FirstOrDefault();
-                    if (frmRename == null) return;
-                    timer.Stop();
                     Helper.Get<TextBox>(frmRename, "txtRename").Text = "a2.pdf";
                     Helper.Get<Button>(frmRename, "btnRenameOK").PerformClick();
-                };
-                timer.Start();
+                });
                 Select(Node("sub", "a.pdf"));
                 ListViewItem lvi = SendList.Items[2];
                 Assert.Equal("a2.pdf", lvi.Text);
@@ -231,7 +245,10 @@ namespace RASClientTool.Tests
                 Assert.Equal(300, pnl.Height);
                 Stopwatch sw = Stopwatch.StartNew();
                 while (pnl.Height != 25 && sw.Elapsed.TotalSeconds < 15)
+                {
                     Application.DoEvents();
+                    System.Threading.Thread.Sleep(10);
+                }
                 Assert.Equal(25, pnl.Height);
                 Assert.InRange(sw.Elapsed.TotalSeconds, 9, 11);
             }
