@@ -56,11 +56,6 @@ namespace RASServer
             }
         }
 
-        public void Stop()
-        {
-            listener.Close();
-        }
-
         private void Answer(HttpListenerContext ctx)
         {
             ctx.Response.StatusCode = 200;
