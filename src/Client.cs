@@ -661,7 +661,8 @@ namespace RASClientTool
                 string strCommonDesktopFolder = Environment.GetFolderPath(Environment.SpecialFolder.CommonDesktopDirectory);
                 string strUserDesktopFolder = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
                 AddChildNodes(e.Node, strUserDesktopFolder);
-                AddChildNodes(e.Node, strCommonDesktopFolder);
+                if (strCommonDesktopFolder != "")
+                    AddChildNodes(e.Node, strCommonDesktopFolder);
             }
             else
             {
@@ -785,10 +786,10 @@ namespace RASClientTool
 
                 foreach (uploadFilesData uploadFile in uploadUrls)
                 {
-                    // The returned path is turned back into backslashes to find the list item
-                    // whose display text was submitted; Tag on that item holds the local file to
-                    // read.
-                    ListViewItem lvi = lvSecureSend.FindItemWithText(uploadFile.s3path.Replace("/", "\\"));
+                    // The returned path is turned back into the system's separator to find the
+                    // list item whose display text was submitted; Tag on that item holds the local
+                    // file to read.
+                    ListViewItem lvi = lvSecureSend.FindItemWithText(uploadFile.s3path.Replace('/', Path.DirectorySeparatorChar));
                     doc.upload(uploadFile.s3url, lvi.Tag.ToString());
                     //Log
                     this.txtSecureSendStatus.AppendText("Sent: " + lvi.Tag.ToString() + "\r\n");

@@ -114,11 +114,11 @@ namespace RASClientTool
             this.lblLoginStatus.ForeColor = System.Drawing.Color.Red;
             this.lblLoginStatus.Location = new System.Drawing.Point(20, 90);
             this.lblLoginStatus.Name = "lblLoginStatus";
-            this.lblLoginStatus.Size = new System.Drawing.Size(310, 20);
+            this.lblLoginStatus.Size = new System.Drawing.Size(310, 40);
             // 
             // btnLogin
             // 
-            this.btnLogin.Location = new System.Drawing.Point(150, 120);
+            this.btnLogin.Location = new System.Drawing.Point(150, 140);
             this.btnLogin.Name = "btnLogin";
             this.btnLogin.Size = new System.Drawing.Size(85, 30);
             this.btnLogin.TabIndex = 2;
@@ -127,7 +127,7 @@ namespace RASClientTool
             // 
             // btnLoginCancel
             // 
-            this.btnLoginCancel.Location = new System.Drawing.Point(245, 120);
+            this.btnLoginCancel.Location = new System.Drawing.Point(245, 140);
             this.btnLoginCancel.Name = "btnLoginCancel";
             this.btnLoginCancel.Size = new System.Drawing.Size(85, 30);
             this.btnLoginCancel.TabIndex = 3;
@@ -138,7 +138,7 @@ namespace RASClientTool
             // 
             this.AcceptButton = this.btnLogin;
             this.CancelButton = this.btnLoginCancel;
-            this.ClientSize = new System.Drawing.Size(350, 165);
+            this.ClientSize = new System.Drawing.Size(350, 185);
             this.Controls.Add(this.lblLoginUsername);
             this.Controls.Add(this.txtLoginUsername);
             this.Controls.Add(this.lblLoginPassword);

@@ -224,12 +224,13 @@ namespace RASClientTool.Tests
             {
                 Select(Node("a.pdf"));
                 Select(Node("b.txt"));
+                Select(Node("sub"));
                 Click("btnSecureSend");
 
                 Assert.Empty(SendList.Items);
                 string strStatus = Helper.Get<TextBox>(client, "txtSecureSendStatus").Text;
                 string strServerLog = File.ReadAllText(Path.Combine(Helper.strServerFolder, "server.log"));
-                foreach (string strFile in new[] { "a.pdf", "b.txt" })
+                foreach (string strFile in new[] { "a.pdf", "b.txt", "sub/a.pdf", "sub/deep/e.txt" })
                 {
                     string strLocal = Path.Combine(strRoot, strFile);
                     Assert.Contains("Sent: " + strLocal + "\r\n", strStatus);
@@ -237,7 +238,7 @@ namespace RASClientTool.Tests
                     Assert.Equal(File.ReadAllBytes(strLocal), File.ReadAllBytes(Path.Combine(Helper.strServerFolder, "storage", "ABC-123", strFile)));
                     Assert.Contains("\tdemo\tupload\tABC-123/" + strFile, strServerLog);
                 }
-                Assert.Equal(2, File.ReadAllLines("sender.log").Length);
+                Assert.Equal(4, File.ReadAllLines("sender.log").Length);
                 Assert.EndsWith("Secure Send Complete.\r\n", strStatus);
                 Assert.Contains("\tABC-123\tnotification\t", strServerLog);
 
