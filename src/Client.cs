@@ -138,16 +138,16 @@ namespace RASClientTool
             // The fill stops short of the logo width so the docked logo is not painted over; angle
             // 0 gives a left-to-right gradient.
             Rectangle r = new Rectangle(0, 0, mnuGlobal.Width - picGlobalLogo.Width, mnuGlobal.Height);
-            Brush b = new LinearGradientBrush(r, SystemColors.Control, Color.White, 0f);
-            g.FillRectangle(b, r);
+            using (Brush b = new LinearGradientBrush(r, SystemColors.Control, Color.White, 0f))
+                g.FillRectangle(b, r);
         }
 
         private void pnlGlobalTop_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
             Rectangle r = new Rectangle(0, 0, pnlGlobalTop.Width - picGlobalLogo.Width, pnlGlobalTop.Height);
-            Brush b = new LinearGradientBrush(r, SystemColors.Control, Color.White, 0f);
-            g.FillRectangle(b, r);
+            using (Brush b = new LinearGradientBrush(r, SystemColors.Control, Color.White, 0f))
+                g.FillRectangle(b, r);
         }
         /// <summary>
         /// Height 25 is the collapsed state showing only the toolbar; any taller height counts as
@@ -247,8 +247,11 @@ namespace RASClientTool
                                 tabGlobalRASControl.SelectedTab = tpGlobalPrevious;
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        strToken = "";
+                        MessageBox.Show(ex.Message, "Error...", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        tabGlobalRASControl.SelectedTab = tpGlobalPrevious;
                     }
                     finally
                     {
@@ -577,6 +580,7 @@ namespace RASClientTool
                         frmRename.ShowDialog();
                         if (frmRename.strRename != "")
                             AddFileToSecureSend(fi, frmRename.strRename);
+                        frmRename.Dispose();
                     }
                 }
             }
@@ -746,7 +750,16 @@ namespace RASClientTool
         {
             TreeNode tn = tvSelected == "Favorites" ? tn = tvSecureSendFavorites.SelectedNode : tn = tvSecureSendAll.SelectedNode;
             if (tn != null)
-                AddTreeNodeToSecureSend(tn);
+            {
+                try
+                {
+                    AddTreeNodeToSecureSend(tn);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "Error...", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
         }
 
         private void btnSecureSendClear_Click(object sender, EventArgs e)
@@ -787,9 +800,9 @@ namespace RASClientTool
                 foreach (uploadFilesData uploadFile in uploadUrls)
                 {
                     // The returned path is turned back into the system's separator to find the
-                    // list item whose display text was submitted; Tag on that item holds the local
-                    // file to read.
-                    ListViewItem lvi = lvSecureSend.FindItemWithText(uploadFile.s3path.Replace('/', Path.DirectorySeparatorChar));
+                    // list item whose whole display text was submitted; Tag on that item holds the
+                    // local file to read.
+                    ListViewItem lvi = lvSecureSend.FindItemWithText(uploadFile.s3path.Replace('/', Path.DirectorySeparatorChar), false, 0, false);
                     doc.upload(uploadFile.s3url, lvi.Tag.ToString());
                     //Log
                     this.txtSecureSendStatus.AppendText("Sent: " + lvi.Tag.ToString() + "\r\n");
@@ -832,8 +845,9 @@ namespace RASClientTool
                 {
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Error...", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

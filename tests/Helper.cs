@@ -51,14 +51,15 @@ namespace RASClientTool.Tests
         }
 
         /// <summary>
-        /// Runs the action on the open form of type T once it shows, as a modal dialog does.
+        /// Runs the action on the open form of type T, with the given title if one is given, once
+        /// it shows, as a modal dialog does.
         /// </summary>
-        internal static void WhenShown<T>(Action<T> action) where T : Form
+        internal static void WhenShown<T>(Action<T> action, string strText = null) where T : Form
         {
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
-                T frm = Application.OpenForms.OfType<T>().FirstOrDefault();
+                T frm = Application.OpenForms.OfType<T>().FirstOrDefault(f => strText == null || f.Text == strText);
                 if (frm == null) return;
                 timer.Stop();
                 action(frm);

@@ -254,5 +254,24 @@ namespace RASClientTool.Tests
                 Assert.InRange(sw.Elapsed.TotalSeconds, 9, 11);
             }
         }
+
+        [Fact]
+        public void SendShowsAFailureAndKeepsTheFilesNotSent()
+        {
+            SignIn();
+            using (client)
+            {
+                Select(Node("a.pdf"));
+                Select(Node("b.txt"));
+                File.Delete(Path.Combine(strRoot, "a.pdf"));
+                bool blnErrorShown = false;
+                Helper.WhenShown<Form>(frm => { blnErrorShown = true; frm.Close(); }, "Error...");
+                Click("btnSecureSend");
+
+                Assert.True(blnErrorShown);
+                Assert.Equal(new[] { "a.pdf", "b.txt" }, SendList.Items.Cast<ListViewItem>().Select(i => i.Text));
+                Assert.DoesNotContain("Complete", Helper.Get<TextBox>(client, "txtSecureSendStatus").Text);
+            }
+        }
     }
 }
