@@ -748,7 +748,7 @@ namespace RASClientTool
         private string tvSelected;
         private void btnSecureSendSelect_Click(object sender, EventArgs e)
         {
-            TreeNode tn = tvSelected == "Favorites" ? tn = tvSecureSendFavorites.SelectedNode : tn = tvSecureSendAll.SelectedNode;
+            TreeNode tn = tvSelected == "Favorites" ? tvSecureSendFavorites.SelectedNode : tvSecureSendAll.SelectedNode;
             if (tn != null)
             {
                 try
@@ -861,7 +861,7 @@ namespace RASClientTool
             {
                 TreeView tv = sender as TreeView;
                 // Double-click adds files only; on folders it is left to expand and collapse.
-                if (tv.SelectedNode.Level > 0 & File.Exists(tv.SelectedNode.Tag.ToString()))
+                if (tv.SelectedNode.Level > 0 && File.Exists(tv.SelectedNode.Tag.ToString()))
                     AddTreeNodeToSecureSend(tv.SelectedNode);
             }
             catch
