@@ -360,7 +360,6 @@ namespace RASClientTool
                 //The file has to exist for this to be true
                 if (strImageKeyName == FullPath && File.Exists(FullPath))
                 {
-                    //Regular files share one icon per extension; executables and shortcuts keep their own
                     string strExtension = Path.GetExtension(FullPath).ToLower();
                     // Ordinary files share one icon per extension; .exe, .lnk and .url files keep
                     // a per-file key because each can carry its own icon. Directories fail
@@ -585,7 +584,6 @@ namespace RASClientTool
                 }
             }
             
-            //If items are found, enable the buttons and resize the columns
             if (lvSecureSend.Items.Count > 0)
             {
                 // Columns are resized only when something is listed, and Send and Clear are
